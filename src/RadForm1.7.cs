@@ -38,6 +38,17 @@ namespace TelerikWinFormsApp3
         public string[] satna_name = new string[10000];
         public long[] satna_price = new long[10000];
 
+        public int mehr_count = 0;
+        public int mehryar_count = 0;
+        public int paya_count = 0;
+        public int satna_count = 0;
+
+        public long mehr_count_price = 0;
+        public long paya_count_price = 0;
+        public long satna_count_price = 0;
+
+        public bool open_folder = false;
+
 
 
 
