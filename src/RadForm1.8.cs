@@ -3,6 +3,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using ExcelDataReader;
 using Excel = Microsoft.Office.Interop.Excel;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -45,6 +46,103 @@ namespace TelerikWinFormsApp3
         private void label_shobeh_acount_MouseHover(object sender, EventArgs e)
         {
 
+        }
+
+        private void radButton8_Click(object sender, EventArgs e)
+        {
+            if (result_file_address == "")
+            {
+                MessageBox.Show("ابتدا فایل اکسل را انتخاب نمایید");
+                return;
+            }
+
+            string kode = comboBox1.Text;
+            if (kode_shobeh_confirm(kode) != "1")
+            {
+                MessageBox.Show("کد شعبه شناسایی نشد");
+                return;
+            }
+            account_pay = shobeh_acount_number(kode);
+            shaba_pay = shobeh_shaba_number(kode);
+            label_shobeh_acount.Text = account_pay;
+            label_shobeh_shaba.Text = shaba_pay;
+            // The files of a branch go into its own folder.
+            export_address = kode;
+
+            // A new list starts afresh, and lifts the lock that radButton2 sets after sending
+            // satna as paya.
+            mehr_count = 0; mehryar_count = 0; paya_count = 0; satna_count = 0;
+            mehr_count_price = 0; paya_count_price = 0; satna_count_price = 0;
+            dataGridView11.Rows.Clear();
+            radButton2.Enabled = true; radCheckBox1.Enabled = true;
+            radButton2.Text = "ایجاد فایل های خروجی";
+
+            using (FileStream stream = File.Open(result_file_address, FileMode.Open, FileAccess.Read))
+            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
+            {
+                int i = 0;
+                // The first row holds the column headers: name, IBAN, amount in rials.
+                reader.Read();
+                while (reader.Read())
+                {
+                    string name = Convert.ToString(reader.GetValue(0));
+                    string shaba = Convert.ToString(reader.GetValue(1));
+                    if (shaba == "")
+                        continue;
+                    import_number[i] = shaba;
+                    import_price[i] = Convert.ToString(reader.GetValue(2));
+
+                    // The IBAN is kept in its 26-character form; the bank code is the three
+                    // digits after the two check digits.
+                    if (shaba.Length == 24)
+                        shaba = "IR" + shaba;
+                    export_number[i] = shaba;
+                    export_text[i] = "شماره شبا نامعتبر";
+                    long price;
+                    if (shaba.Length == 26 && shaba.StartsWith("IR") && long.TryParse(import_price[i], out price))
+                    {
+                        string bank = shaba_bank_name(shaba.Substring(4, 3));
+                        if (shaba.Substring(4, 3) == "060")
+                        {
+                            string mehr = "-1";
+                            try { mehr = shaba_to_mehr(shaba); }
+                            catch (FormatException) { }
+                            // MehrYar is the bank's payroll list of the same deposits, at the same index.
+                            if (mehr != "-1")
+                            {
+                                mehr_number[mehr_count] = mehr; mehr_name[mehr_count] = name; mehr_price[mehr_count] = price;
+                                mehryar_number[mehryar_count] = mehr; mehryar_name[mehryar_count] = name; mehryar_price[mehryar_count] = price;
+                                mehr_count++; mehryar_count++;
+                                mehr_count_price = mehr_count_price + price;
+                                export_number[i] = mehr;
+                                export_text[i] = bank;
+                            }
+                        }
+                        else if (bank != "-1")
+                        {
+                            // radButton2 splits satna into paya pieces of at most 1,000,000,000, so
+                            // that is the paya ceiling.
+                            if (price > Convert.ToInt64("1000000000"))
+                            {
+                                satna_number[satna_count] = shaba; satna_name[satna_count] = name; satna_price[satna_count] = price;
+                                satna_count++;
+                                satna_count_price = satna_count_price + price;
+                            }
+                            else
+                            {
+                                paya_number[paya_count] = shaba; paya_name[paya_count] = name; paya_price[paya_count] = price;
+                                paya_count++;
+                                paya_count_price = paya_count_price + price;
+                            }
+                            export_text[i] = bank;
+                        }
+                    }
+
+                    // Every row is shown, paid or not, so the user sees what was refused.
+                    dataGridView11.Rows.Add(Convert.ToString(i + 1), name, import_number[i], import_price[i], export_text[i], export_number[i]);
+                    i++;
+                }
+            }
         }
 
         private void radButton2_Click(object sender, EventArgs e)

@@ -230,6 +230,7 @@ namespace TelerikWinFormsApp3
             this.radButton8.Name = "radButton8";
             this.radButton8.Size = new System.Drawing.Size(140, 28);
             this.radButton8.Text = "اعتبارسنجی";
+            this.radButton8.Click += new System.EventHandler(this.radButton8_Click);
             // 
             // dataGridView11
             // 
