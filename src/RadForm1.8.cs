@@ -159,9 +159,9 @@ namespace TelerikWinFormsApp3
 
             // The grids are cleared and the export buttons hidden here, so a button reappears only
             // when its section actually adds rows.
-            dataGrid_paya.Rows.Clear(); dataGrid_satna.Rows.Clear(); dataGrid_mehryar.Rows.Clear();
+            dataGrid_paya.Rows.Clear(); dataGrid_satna.Rows.Clear(); dataGrid_mehryar.Rows.Clear(); dataGrid_mehr.Rows.Clear();
 
-            radButton5.Visible = false; radButton6.Visible = false; radButton7.Visible = false;
+            radButton5.Visible = false; radButton6.Visible = false; radButton7.Visible = false; radButton10.Visible = false;
 
             string msg_line = "فایل های زیر با موفقیت ایجاد شد";
 
@@ -713,6 +713,116 @@ namespace TelerikWinFormsApp3
                 radLabel31.Text = "فایل ایجاد شده به آدرس C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Paya.xls  قابل مشاهده می باشد.";
                 this.open_folder = true;
                 label8.Visible = false;
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void radButton7_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                label9.Visible = true;
+
+                if (!Directory.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export"))
+                { Directory.CreateDirectory("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export"); }
+
+                if (File.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Satna.xls"))
+                    File.Delete("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Satna.xls");
+
+                var application = new Excel.Application();
+                Excel.Workbook workbook;
+                Excel.Worksheet worksheet;
+                object missing = Type.Missing;
+                workbook = application.Workbooks.Add(missing);
+                worksheet = (Excel.Worksheet)workbook.Worksheets.get_Item(1);
+
+
+                for (int i = 1; i < dataGrid_satna.Columns.Count + 1; i++)
+                {
+                    worksheet.Cells[1, i] = dataGrid_satna.Columns[i - 1].HeaderText;
+                }
+
+                int row;
+                for (row = 0; row < dataGrid_satna.Rows.Count; row++)
+                {
+                    for (int j = 0; j < dataGrid_satna.Columns.Count; j++)
+                    {
+                        worksheet.Cells[row + 2, j + 1] = dataGrid_satna.Rows[row].Cells[j].Value.ToString();
+                    }
+                }
+
+                worksheet.Cells[row + 4, 1] = "http://vendor-site.example/pym";
+                worksheet.Cells[row + 4, 2] = "برنامه پرداخت یار ماهان";
+                worksheet.Cells[row + 4, 3] = "ایجاد شده توسط";
+                workbook.SaveAs("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Satna.xls", Excel.XlFileFormat.xlWorkbookNormal, missing, missing, missing, missing, Excel.XlSaveAsAccessMode.xlExclusive, missing, missing, missing, missing, missing);
+                workbook.Close(true, missing, missing);
+                application.Quit();
+
+                Marshal.ReleaseComObject(worksheet);
+                Marshal.ReleaseComObject(workbook);
+                Marshal.ReleaseComObject(application);
+
+                radLabel32.Text = "فایل ایجاد شده به آدرس C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Satna.xls  قابل مشاهده می باشد.";
+                this.open_folder = true;
+                label9.Visible = false;
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void radButton10_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                label12.Visible = true;
+
+                if (!Directory.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export"))
+                { Directory.CreateDirectory("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export"); }
+
+                if (File.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Mehr.xls"))
+                    File.Delete("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Mehr.xls");
+
+                var application = new Excel.Application();
+                Excel.Workbook workbook;
+                Excel.Worksheet worksheet;
+                object missing = Type.Missing;
+                workbook = application.Workbooks.Add(missing);
+                worksheet = (Excel.Worksheet)workbook.Worksheets.get_Item(1);
+
+
+                for (int i = 1; i < dataGrid_mehr.Columns.Count + 1; i++)
+                {
+                    worksheet.Cells[1, i] = dataGrid_mehr.Columns[i - 1].HeaderText;
+                }
+
+                int row;
+                for (row = 0; row < dataGrid_mehr.Rows.Count; row++)
+                {
+                    for (int j = 0; j < dataGrid_mehr.Columns.Count; j++)
+                    {
+                        worksheet.Cells[row + 2, j + 1] = dataGrid_mehr.Rows[row].Cells[j].Value.ToString();
+                    }
+                }
+
+                worksheet.Cells[row + 4, 1] = "http://vendor-site.example/pym";
+                worksheet.Cells[row + 4, 2] = "برنامه پرداخت یار ماهان";
+                worksheet.Cells[row + 4, 3] = "ایجاد شده توسط";
+                workbook.SaveAs("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Mehr.xls", Excel.XlFileFormat.xlWorkbookNormal, missing, missing, missing, missing, Excel.XlSaveAsAccessMode.xlExclusive, missing, missing, missing, missing, missing);
+                workbook.Close(true, missing, missing);
+                application.Quit();
+
+                Marshal.ReleaseComObject(worksheet);
+                Marshal.ReleaseComObject(workbook);
+                Marshal.ReleaseComObject(application);
+
+                radLabel33.Text = "فایل ایجاد شده به آدرس C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Mehr.xls  قابل مشاهده می باشد.";
+                this.open_folder = true;
+                label12.Visible = false;
             }
             catch
             {

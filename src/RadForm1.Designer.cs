@@ -304,6 +304,7 @@ namespace TelerikWinFormsApp3
             this.radButton10.Size = new System.Drawing.Size(120, 28);
             this.radButton10.Text = "خروجی اکسل";
             this.radButton10.Visible = false;
+            this.radButton10.Click += new System.EventHandler(this.radButton10_Click);
             // 
             // label12
             // 
@@ -417,6 +418,7 @@ namespace TelerikWinFormsApp3
             this.radButton7.Size = new System.Drawing.Size(120, 28);
             this.radButton7.Text = "خروجی اکسل";
             this.radButton7.Visible = false;
+            this.radButton7.Click += new System.EventHandler(this.radButton7_Click);
             // 
             // label9
             // 

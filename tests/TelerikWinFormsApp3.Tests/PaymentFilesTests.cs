@@ -34,12 +34,6 @@ namespace TelerikWinFormsApp3.Tests
             return Regex.Matches(file, "<" + tag + "[^>]*>([^<]*)</" + tag + ">").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
         }
 
-        private static void CloseMessageForms()
-        {
-            foreach (msg_form message in Application.OpenForms.OfType<msg_form>().ToList())
-                message.Close();
-        }
-
         [Fact]
         public void Paya_and_satna_files_carry_the_rows_the_paying_iban_and_the_totals()
         {
@@ -64,7 +58,6 @@ namespace TelerikWinFormsApp3.Tests
                 Assert.Equal(2, TestForm.Control<DataGridView>(form, "dataGrid_paya").Rows.Count);
                 Assert.Equal("2,500,000,000", TestForm.Control<DataGridView>(form, "dataGrid_satna").Rows[0].Cells[3].Value);
                 Assert.Contains("Satna", Application.OpenForms.OfType<msg_form>().Single().Controls[0].Text);
-                CloseMessageForms();
             }
         }
 
@@ -90,7 +83,6 @@ namespace TelerikWinFormsApp3.Tests
                 Assert.False(create.Enabled);
                 TestForm.Click(form, "radButton8");
                 Assert.True(create.Enabled);
-                CloseMessageForms();
             }
         }
 

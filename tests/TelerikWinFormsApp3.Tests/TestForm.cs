@@ -32,6 +32,9 @@ namespace TelerikWinFormsApp3.Tests
 
         public static RadForm1 Open()
         {
+            // radButton2's message of an earlier test is closed, so each test sees only its own.
+            foreach (msg_form message in Application.OpenForms.OfType<msg_form>().ToList())
+                message.Close();
             RadForm1 form = new RadForm1();
             form.Show();
             Application.DoEvents();

@@ -1,0 +1,53 @@
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace TelerikWinFormsApp3.Tests
+{
+    public class ExportTests
+    {
+        [Fact]
+        public void Satna_grid_is_exported_with_its_header_and_rows()
+        {
+            using (RadForm1 form = PaymentFilesTests.Validated("2004",
+                new[] { "شرکت", ValidateTests.Saderat24, "2500000000" },
+                new[] { "کارخانه", "IR000170000000000000000005", "3000000000" }))
+            {
+                TestForm.Click(form, "radButton2");
+                TestForm.Click(form, "radButton7");
+
+                // radButton2's backup thread clicks radButton7 too; either click saves the same sheet.
+                string[] saved = Saved("2004", "Export\\Satna.xls");
+                Assert.Equal(new[]
+                {
+                    "ردیف\tنام\tشماره\tمبلغ",
+                    "1\tشرکت\tIR000190000000000000000002\t2,500,000,000",
+                    "2\tکارخانه\tIR000170000000000000000005\t3,000,000,000",
+                    "",
+                    "",
+                    "http://vendor-site.example/pym\tبرنامه پرداخت یار ماهان\tایجاد شده توسط"
+                }, saved);
+            }
+        }
+
+        /// <summary>The lines of a saved sheet, once it is whole (its footer written).</summary>
+        private static string[] Saved(string branch, string name)
+        {
+            for (int wait = 0; wait < 100; wait++)
+            {
+                try
+                {
+                    string sheet = PaymentFilesTests.Written(branch, name).SingleOrDefault();
+                    if (sheet != null && sheet.Contains("vendor-site"))
+                        return sheet.TrimStart('\uFEFF').TrimEnd().Split(new[] { "\r\n", "\n" }, System.StringSplitOptions.None);
+                }
+                catch (IOException)
+                {
+                }
+                Thread.Sleep(100);
+            }
+            return new string[0];
+        }
+    }
+}
