@@ -31,6 +31,24 @@ namespace TelerikWinFormsApp3.Tests
             }
         }
 
+        [Fact]
+        public void Payee_grid_is_exported_without_its_new_entry_row_and_with_dashes_for_empty_cells()
+        {
+            using (RadForm1 form = PaymentFilesTests.Validated("2005", new[] { "", ValidateTests.Mellat, "250000000" }))
+            {
+                TestForm.Click(form, "radButton4");
+
+                Assert.Equal(new[]
+                {
+                    "ردیف\tنام\tشماره شبا\tمبلغ\tبانک\tشماره حساب",
+                    "1\t-\t" + ValidateTests.Mellat + "\t250000000\tبانک ملت\t" + ValidateTests.Mellat,
+                    "",
+                    "",
+                    "http://vendor-site.example/pym\tبرنامه پرداخت یار ماهان\tایجاد شده توسط"
+                }, Saved("2005", "Export\\Import file.xls"));
+            }
+        }
+
         /// <summary>The lines of a saved sheet, once it is whole (its footer written).</summary>
         private static string[] Saved(string branch, string name)
         {
