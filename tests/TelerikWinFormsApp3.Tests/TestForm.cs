@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using TelerikWinFormsApp3;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
