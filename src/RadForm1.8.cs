@@ -367,12 +367,6 @@ namespace TelerikWinFormsApp3
                 int k = 0;
                 Int64 number2 = 1;
                 int counter_telone = 1;
-                // The number of files is the ceiling of the total over 49,999,999,999. Example: a
-                // total of 60,000,000,000 gives 1 with a remainder, so 2 files: 49 rows of
-                // 1,000,000,000, then the other 11.
-                Int64 number2_2 = Convert.ToInt64(paya_count_price / Convert.ToInt64("49999999999"));
-                if (paya_count_price % Convert.ToInt64("49999999999") != 0)
-                    number2_2 = number2_2 + 1;
                 string todaysDate = DateTime.Now.ToString("yyyy-MM-dd");
                 if (Convert.ToInt16(get_year) > 2000)
                 {
@@ -389,7 +383,7 @@ namespace TelerikWinFormsApp3
                 if (!Directory.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address))
                 { Directory.CreateDirectory("C:\\Pardakht Yar Melvaza\\" + this.export_address); }
 
-                for (int number2_i = 1; number2_i <= number2_2; number2_i++)
+                for (int number2_i = 1; k < paya_count; number2_i++)
                 {
                     // These are reset for each file: number2 counts only this file's rows for
                     // NbOfTxs, and total_ is its CtrlSum. The row position itself lives in k.

@@ -66,17 +66,18 @@ namespace TelerikWinFormsApp3.Tests
         {
             using (RadForm1 form = Validated("2002",
                 new[] { "شرکت", ValidateTests.Saderat24, "2500000000" },
-                new[] { "کارخانه", "IR000170000000000000000005", "58000000000" }))
+                new[] { "کارخانه", "IR000170000000000000000005", "97000000000" }))
             {
                 TestForm.Control<RadCheckBox>(form, "radCheckBox1").Checked = true;
                 TestForm.Click(form, "radButton2");
 
                 Assert.Empty(Written("2002", "Satna"));
                 string[] paya = Written("2002", "Paya");
-                Assert.Equal(2, paya.Length);
+                Assert.Equal(3, paya.Length);
                 Assert.Equal(new[] { "1000000000", "1000000000", "500000000", "1000000000" }, Values(paya[0], "InstdAmt").Take(4));
                 Assert.Equal(new[] { "50", "50", "49500000000", "49500000000" }, Values(paya[0], "NbOfTxs").Concat(Values(paya[0], "CtrlSum")));
-                Assert.Equal(new[] { "11", "11", "11000000000", "11000000000" }, Values(paya[1], "NbOfTxs").Concat(Values(paya[1], "CtrlSum")));
+                Assert.Equal(new[] { "49", "49", "49000000000", "49000000000" }, Values(paya[1], "NbOfTxs").Concat(Values(paya[1], "CtrlSum")));
+                Assert.Equal(new[] { "1", "1", "1000000000", "1000000000" }, Values(paya[2], "NbOfTxs").Concat(Values(paya[2], "CtrlSum")));
 
                 // The paya lists now hold the pieces, so another run waits for a new validation.
                 Button create = TestForm.Control<Button>(form, "radButton2");
