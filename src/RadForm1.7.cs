@@ -82,9 +82,9 @@ namespace TelerikWinFormsApp3
                     stLine = stLine.ToString() + Convert.ToString(DataGridView1.Rows[i].Cells[j].Value) + "\t";
                 stOutput += stLine + "\r\n";
             }
-            // The text is encoded with Windows code page 1254, and only the raw bytes are written,
-            // so the file has no byte-order mark.
-            Encoding utf16 = Encoding.GetEncoding(1254);
+            // The text is encoded as UTF-16, which holds the Persian headers and cells, and only the
+            // raw bytes are written, so the file has no byte-order mark.
+            Encoding utf16 = Encoding.Unicode;
             byte[] output = utf16.GetBytes(stOutput);
             // FileMode.Create overwrites an existing file at this path.
             FileStream fs = new FileStream(filename, System.IO.FileMode.Create);
