@@ -183,7 +183,7 @@ namespace TelerikWinFormsApp3
                 worksheetMehryar.Cells[1, 1] = "شماره سپرده پرسنل شرکت";
                 worksheetMehryar.Cells[1, 2] = "مبلغ حقوق جهت واریز";
                 long mehryar_counter = 0;
-                for (int i = 0; i < this.mehr_count; i++)
+                for (int i = 0; i < this.mehryar_count; i++)
                 {
                     // Entries with an empty number are skipped. mehryar_counter counts only the
                     // written rows, so sheet rows stay contiguous under the header in row 1, where
