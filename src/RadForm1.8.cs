@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Security;
 using System.Threading;
 using System.Windows.Forms;
 using ExcelDataReader;
@@ -341,8 +342,8 @@ namespace TelerikWinFormsApp3
                         file.WriteLine("<Creditor>");
                         file.WriteLine("<Iban>" + satna_number[i] + "</Iban>");
                         file.WriteLine("<Iban2>" + satna_number[i] + "</Iban2>");
-                        file.WriteLine("<Name>" + satna_name[i] + "</Name>");
-                        file.WriteLine("<LastName>" + satna_name[i] + "</LastName>");
+                        file.WriteLine("<Name>" + SecurityElement.Escape(satna_name[i]) + "</Name>");
+                        file.WriteLine("<LastName>" + SecurityElement.Escape(satna_name[i]) + "</LastName>");
                         file.WriteLine("<PostalCode>7561875618</PostalCode>");
                         file.WriteLine("<Telephone>09999999999</Telephone>");
                         file.WriteLine("</Creditor>");
@@ -409,7 +410,7 @@ namespace TelerikWinFormsApp3
                         result += "</Amt>";
                         result += "<Cdtr>";
 
-                        result += "<Nm>" + paya_name[j] + "</Nm>";
+                        result += "<Nm>" + SecurityElement.Escape(paya_name[j]) + "</Nm>";
                         result += "<Id>";
                         result += "<PrvtId>";
                         result += "<Othr>";
