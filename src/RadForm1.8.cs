@@ -484,7 +484,7 @@ namespace TelerikWinFormsApp3
                         file.WriteLine("</Document>");
                     }
 
-                    msg_line = msg_line + "\r\nپرداخت پایا گروهی\r\n Paya" + number2_i + "___" + counter_telone + ".ccti";
+                    msg_line = msg_line + "\r\nپرداخت پایا گروهی\r\n Paya" + dateTime + "___" + number2_i + ".ccti";
                 }
             }
 
