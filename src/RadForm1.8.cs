@@ -598,9 +598,12 @@ namespace TelerikWinFormsApp3
                 radLabel29.Text = "فایل ایجاد شده به آدرس C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Import file.xls  قابل مشاهده می باشد.";
                 label11.Visible = false;
             }
-            catch
+            catch (Exception ex)
             {
-
+                // A file saved before a later step failed is still the export, so only a missing
+                // file is reported.
+                if (!File.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Import file.xls"))
+                    MessageBox.Show("فایل خروجی ایجاد نشد\r\n\r\n" + ex.Message);
             }
         }
 
@@ -654,9 +657,10 @@ namespace TelerikWinFormsApp3
                 this.open_folder = true;
                 label10.Visible = false;
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!File.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Mehryar.xls"))
+                    MessageBox.Show("فایل خروجی ایجاد نشد\r\n\r\n" + ex.Message);
             }
         }
 
@@ -709,9 +713,10 @@ namespace TelerikWinFormsApp3
                 this.open_folder = true;
                 label8.Visible = false;
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!File.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Paya.xls"))
+                    MessageBox.Show("فایل خروجی ایجاد نشد\r\n\r\n" + ex.Message);
             }
         }
 
@@ -764,9 +769,10 @@ namespace TelerikWinFormsApp3
                 this.open_folder = true;
                 label9.Visible = false;
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!File.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Satna.xls"))
+                    MessageBox.Show("فایل خروجی ایجاد نشد\r\n\r\n" + ex.Message);
             }
         }
 
@@ -819,9 +825,10 @@ namespace TelerikWinFormsApp3
                 this.open_folder = true;
                 label12.Visible = false;
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!File.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Export\\Mehr.xls"))
+                    MessageBox.Show("فایل خروجی ایجاد نشد\r\n\r\n" + ex.Message);
             }
         }
     }

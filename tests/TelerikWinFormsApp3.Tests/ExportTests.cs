@@ -15,9 +15,11 @@ namespace TelerikWinFormsApp3.Tests
                 new[] { "کارخانه", "IR000170000000000000000005", "3000000000" }))
             {
                 TestForm.Click(form, "radButton2");
+                // radButton2's backup thread clicks radButton7 too; its sheet is whole before the
+                // button is clicked again, so the two never delete each other's file.
+                Saved("2004", "Export\\Satna.xls");
                 TestForm.Click(form, "radButton7");
 
-                // radButton2's backup thread clicks radButton7 too; either click saves the same sheet.
                 string[] saved = Saved("2004", "Export\\Satna.xls");
                 Assert.Equal(new[]
                 {
@@ -46,6 +48,19 @@ namespace TelerikWinFormsApp3.Tests
                     "",
                     "http://vendor-site.example/pym\tبرنامه پرداخت یار ماهان\tایجاد شده توسط"
                 }, Saved("2005", "Export\\Import file.xls"));
+            }
+        }
+
+        [Fact]
+        public void An_export_that_could_not_be_saved_is_reported()
+        {
+            using (RadForm1 form = PaymentFilesTests.Validated("2006", new[] { "مریم", ValidateTests.Mellat, "250000000" }))
+            {
+                // A folder in the sheet's place keeps it from being saved.
+                Directory.CreateDirectory("C:\\Pardakht Yar Melvaza\\2006\\Export\\Import file.xls");
+
+                string message = TestForm.ClickAndCloseMessages(form, "radButton4").Single();
+                Assert.StartsWith("فایل خروجی ایجاد نشد", message);
             }
         }
 
