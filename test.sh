@@ -8,7 +8,8 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //'
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 log=$(mktemp)
 status=0
-xvfb-run -a mono "$runner" tests/TelerikWinFormsApp3.Tests/bin/Debug/net48/TelerikWinFormsApp3.Tests.dll -noappdomain 2>&1 | tee "$log" || status=$?
+# -ac and -noreset: the display lets the tests in without a cookie and does not reset between them; its errors show in the log.
+xvfb-run -a -e /dev/stderr -s "-screen 0 1280x1024x24 -ac -noreset" mono "$runner" tests/TelerikWinFormsApp3.Tests/bin/Debug/net48/TelerikWinFormsApp3.Tests.dll -noappdomain 2>&1 | tee "$log" || status=$?
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' "$log" | tail -n 1)
 rm -f "$log"
 read -r total errors failed skipped <<<"$(echo "$summary" | tr -cs '0-9' ' ')"
