@@ -13,143 +13,143 @@ namespace TelerikWinFormsApp3
         /// ordinal, so the code must keep its leading zeros: "012" matches but "12" or " 012" gives
         /// "-1". A null argument gives "-1" without throwing.
         /// </summary>
-        public string shaba_bank_name(string control_bit)
+        public string shaba_bank_name(string tmp_bank_kode)
         {
-            if (control_bit == "012")
+            if (tmp_bank_kode == "012")
             {
                 return "بانک ملت";
             }
-            if (control_bit == "017")
+            if (tmp_bank_kode == "017")
             {
                 return "بانک ملی";
             }
-            if (control_bit == "019")
+            if (tmp_bank_kode == "019")
             {
                 return "بانک صادرات";
             }
-            if (control_bit == "015")
+            if (tmp_bank_kode == "015")
             {
                 return "بانک سپه";
             }
-            if (control_bit == "018")
+            if (tmp_bank_kode == "018")
             {
                 return "بانک تجارت";
             }
-            if (control_bit == "016")
+            if (tmp_bank_kode == "016")
             {
                 return "بانک کشاورزی";
             }
-            if (control_bit == "014")
+            if (tmp_bank_kode == "014")
             {
                 return "بانک مسکن";
             }
-            if (control_bit == "021")
+            if (tmp_bank_kode == "021")
             {
                 return "پست بانک";
             }
-            if (control_bit == "020")
+            if (tmp_bank_kode == "020")
             {
                 return "بانک توسعه صادرات";
             }
-            if (control_bit == "057")
+            if (tmp_bank_kode == "057")
             {
                 return "بانک پاسارگاد";
             }
-            if (control_bit == "054")
+            if (tmp_bank_kode == "054")
             {
                 return "بانک پارسیان";
             }
-            if (control_bit == "055")
+            if (tmp_bank_kode == "055")
             {
                 return "بانک اقتصاد نوین";
             }
-            if (control_bit == "013")
+            if (tmp_bank_kode == "013")
             {
                 return "بانک رفاه";
             }
-            if (control_bit == "061")
+            if (tmp_bank_kode == "061")
             {
                 return "بانک شهر";
             }
-            if (control_bit == "062")
+            if (tmp_bank_kode == "062")
             {
                 return "بانک آینده";
             }
-            if (control_bit == "058")
+            if (tmp_bank_kode == "058")
             {
                 return "بانک سرمایه";
             }
-            if (control_bit == "056")
+            if (tmp_bank_kode == "056")
             {
                 return "بانک سامان";
             }
-            if (control_bit == "059")
+            if (tmp_bank_kode == "059")
             {
                 return "بانک سینا";
             }
-            if (control_bit == "011")
+            if (tmp_bank_kode == "011")
             {
                 return "بانک صنعت و معدن";
             }
-            if (control_bit == "053")
+            if (tmp_bank_kode == "053")
             {
                 return "بانک کارآفرین";
             }
             // "010" and "098" both return the same name, so the result cannot be turned back into
             // a single code.
-            if (control_bit == "010")
+            if (tmp_bank_kode == "010")
             {
                 return "بانک مرکزی";
             }
-            if (control_bit == "060")
+            if (tmp_bank_kode == "060")
             {
                 return "بانک مهر ایران";
             }
-            if (control_bit == "075")
+            if (tmp_bank_kode == "075")
             {
                 return "موسسه اعتباری ملل";
             }
-            if (control_bit == "070")
+            if (tmp_bank_kode == "070")
             {
                 return "قرض الحسنه رسالت";
             }
-            if (control_bit == "064")
+            if (tmp_bank_kode == "064")
             {
                 return "بانک گردشگری";
             }
-            if (control_bit == "066")
+            if (tmp_bank_kode == "066")
             {
                 return "بانک دی";
             }
-            if (control_bit == "051")
+            if (tmp_bank_kode == "051")
             {
                 return "بانک اعتباری توسعه";
             }
-            if (control_bit == "022")
+            if (tmp_bank_kode == "022")
             {
                 return "بانک توسعه تعاون";
             }
-            if (control_bit == "095")
+            if (tmp_bank_kode == "095")
             {
                 return "بانک مشترک ایران و ونزوئلا";
             }
-            if (control_bit == "069")
+            if (tmp_bank_kode == "069")
             {
                 return "بانک ایران زمین";
             }
-            if (control_bit == "078")
+            if (tmp_bank_kode == "078")
             {
                 return "بانک خاورمیانه";
             }
-            if (control_bit == "080")
+            if (tmp_bank_kode == "080")
             {
                 return "موسسه اعتباری نور";
             }
-            if (control_bit == "098")
+            if (tmp_bank_kode == "098")
             {
                 return "بانک مرکزی";
             }
-            if (control_bit == "092")
+            if (tmp_bank_kode == "092")
             {
                 return "تسویه وجوه پرداخت یاران";
             }
@@ -167,14 +167,14 @@ namespace TelerikWinFormsApp3
         {
             // A null argument throws NullReferenceException here, unlike shaba_bank_name, which
             // tolerates null.
-            int e = tmp_serial_kode.Length;
+            int tmp_len = tmp_serial_kode.Length;
             // Every accepted code is two or three characters long, so this range check only
             // rejects early. Any new code outside that length would also need this range widened.
-            if (e < 2)
+            if (tmp_len < 2)
             {
                 return ("-1");
             }
-            if (e > 3)
+            if (tmp_len > 3)
             {
                 return ("-1");
             }

@@ -65,21 +65,21 @@ namespace TelerikWinFormsApp3
         }
 
         //-------------------------------------add function
-        void ExportGridToCsv(System.Windows.Forms.DataGridView DataGridView1, string filename)
+        void ExportGridToCsv(System.Windows.Forms.DataGridView grid, string filename)
         {
             string stOutput = "";
             // Export titles:
             string sHeaders = "";
 
-            for (int j = 0; j < DataGridView1.Columns.Count; j++)
-                sHeaders = sHeaders.ToString() + Convert.ToString(DataGridView1.Columns[j].HeaderText) + "\t";
+            for (int j = 0; j < grid.Columns.Count; j++)
+                sHeaders = sHeaders.ToString() + Convert.ToString(grid.Columns[j].HeaderText) + "\t";
             stOutput += sHeaders + "\r\n";
             // Export data.
-            for (int i = 0; i < DataGridView1.RowCount - 1; i++)
+            for (int i = 0; i < grid.RowCount - 1; i++)
             {
                 string stLine = "";
-                for (int j = 0; j < DataGridView1.Rows[i].Cells.Count; j++)
-                    stLine = stLine.ToString() + Convert.ToString(DataGridView1.Rows[i].Cells[j].Value) + "\t";
+                for (int j = 0; j < grid.Rows[i].Cells.Count; j++)
+                    stLine = stLine.ToString() + Convert.ToString(grid.Rows[i].Cells[j].Value) + "\t";
                 stOutput += stLine + "\r\n";
             }
             // The text is encoded as UTF-16, which holds the Persian headers and cells, and only the
@@ -134,13 +134,13 @@ namespace TelerikWinFormsApp3
 
 
             DateTime myDateTime = DateTime.Now;
-            string sqlFormattedDate = myDateTime.ToString("dd");
-            string sqlFormattedDate2 = myDateTime.ToString("MM");
-            string sqlFormattedDate3 = myDateTime.ToString("yyyy");
+            string miladi_roz = myDateTime.ToString("dd");
+            string miladi_mah = myDateTime.ToString("MM");
+            string miladi_sal = myDateTime.ToString("yyyy");
 
             // The result is read as [year, month, day], so index 0 is the Persian year and index 2
             // the day.
-            int[] date_int = DateConverter.gregorian_to_jalali(Convert.ToInt16(sqlFormattedDate3), Convert.ToInt16(sqlFormattedDate2), Convert.ToInt16(sqlFormattedDate));
+            int[] date_int = DateConverter.gregorian_to_jalali(Convert.ToInt16(miladi_sal), Convert.ToInt16(miladi_mah), Convert.ToInt16(miladi_roz));
             int shamsi_roz = date_int[2];
             int shamsi_mah = date_int[1];
             int shamsi_sal = date_int[0];
@@ -148,13 +148,13 @@ namespace TelerikWinFormsApp3
             // DateTime.ToString uses the current culture's calendar. Under a culture with a
             // Persian calendar, "yyyy" already gives a year below 2000, so those parts are shown
             // unconverted.
-            if (Convert.ToInt16(sqlFormattedDate3) > 2000)
+            if (Convert.ToInt16(miladi_sal) > 2000)
             {
                 jalali_date_label.Text = shamsi_sal + "/" + shamsi_mah + "/" + shamsi_roz;
             }
             else
             {
-                jalali_date_label.Text = sqlFormattedDate3 + "/" + sqlFormattedDate2 + "/" + sqlFormattedDate;
+                jalali_date_label.Text = miladi_sal + "/" + miladi_mah + "/" + miladi_roz;
             }
             net_label.Text = "مؤسسه نمونه";
         }

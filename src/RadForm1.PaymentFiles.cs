@@ -150,13 +150,13 @@ namespace TelerikWinFormsApp3
         {
             string day = DateTime.Now.ToString("dd");
             string month = DateTime.Now.ToString("MM");
-            string get_year = DateTime.Now.ToString("yyyy");
+            string year = DateTime.Now.ToString("yyyy");
 
-            int[] date = DateConverter.gregorian_to_jalali(Convert.ToInt16(get_year), Convert.ToInt16(month), Convert.ToInt16(day));
-            // The three parts are joined in this same order, gd-gm-gy, into todaysDate below.
-            int gd = date[0];
-            int gm = date[1];
-            int gy = date[2];
+            int[] date = DateConverter.gregorian_to_jalali(Convert.ToInt16(year), Convert.ToInt16(month), Convert.ToInt16(day));
+            // The Persian year, month and day, joined in this order into todaysDate below.
+            int shamsi_sal = date[0];
+            int shamsi_mah = date[1];
+            int shamsi_roz = date[2];
 
             // The grids are cleared and the export buttons hidden here, so a button reappears only
             // when its section actually adds rows.
@@ -310,13 +310,13 @@ namespace TelerikWinFormsApp3
                 // "yyyy" follows the current culture's calendar. A year above 2000 means it is
                 // Gregorian, so the converted date is used. Otherwise the culture already yields
                 // the local date and the raw parts are used.
-                if (Convert.ToInt16(get_year) > 2000)
+                if (Convert.ToInt16(year) > 2000)
                 {
-                    todaysDate = Convert.ToString(gd) + "-" + Convert.ToString(gm) + "-" + Convert.ToString(gy);
+                    todaysDate = Convert.ToString(shamsi_sal) + "-" + Convert.ToString(shamsi_mah) + "-" + Convert.ToString(shamsi_roz);
                 }
                 else
                 {
-                    todaysDate = get_year + "-" + month + "-" + day;
+                    todaysDate = year + "-" + month + "-" + day;
                 }
                 string todaysTime = DateTime.Now.ToString("HH:mm:ss");
 
@@ -363,19 +363,19 @@ namespace TelerikWinFormsApp3
 
             if (paya_count > 0)
             {
-                Int64 total_ = 0;
-                Int64 total_2 = 0;
+                Int64 file_total = 0;
+                Int64 lookahead_total = 0;
                 int k = 0;
-                Int64 number2 = 1;
+                Int64 file_rows = 1;
                 int counter_telone = 1;
                 string todaysDate = DateTime.Now.ToString("yyyy-MM-dd");
-                if (Convert.ToInt16(get_year) > 2000)
+                if (Convert.ToInt16(year) > 2000)
                 {
-                    todaysDate = Convert.ToString(gd) + "-" + Convert.ToString(gm) + "-" + Convert.ToString(gy);
+                    todaysDate = Convert.ToString(shamsi_sal) + "-" + Convert.ToString(shamsi_mah) + "-" + Convert.ToString(shamsi_roz);
                 }
                 else
                 {
-                    todaysDate = get_year + "-" + month + "-" + day;
+                    todaysDate = year + "-" + month + "-" + day;
                 }
                 string todaysTime = DateTime.Now.ToString("HH:mm:ss");
                 if (!Directory.Exists("C:\\Pardakht Yar Melvaza"))
@@ -384,21 +384,21 @@ namespace TelerikWinFormsApp3
                 if (!Directory.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address))
                 { Directory.CreateDirectory("C:\\Pardakht Yar Melvaza\\" + this.export_address); }
 
-                for (int number2_i = 1; k < paya_count; number2_i++)
+                for (int file_number = 1; k < paya_count; file_number++)
                 {
-                    // These are reset for each file: number2 counts only this file's rows for
-                    // NbOfTxs, and total_ is its CtrlSum. The row position itself lives in k.
-                    total_2 = 0;
-                    total_ = 0;
-                    number2 = 0;
+                    // These are reset for each file: file_rows counts only this file's rows for
+                    // NbOfTxs, and file_total is its CtrlSum. The row position itself lives in k.
+                    lookahead_total = 0;
+                    file_total = 0;
+                    file_rows = 0;
                     string result = "";
 
                     // Rows go into this file while the lookahead total stays under 50,000,000,000,
                     // and k carries the start position from one file to the next. The first row of
-                    // each file is always taken because total_2 starts at 0. Example: with rows of
-                    // 1,000,000,000 each, after 49 rows total_2 is 50,000,000,000, so row 50 opens
-                    // the next file.
-                    for (int j = k; total_2 < Convert.ToInt64("50000000000") && j < paya_count; j++)
+                    // each file is always taken because lookahead_total starts at 0. Example: with
+                    // rows of 1,000,000,000 each, after 49 rows lookahead_total is 50,000,000,000, so
+                    // row 50 opens the next file.
+                    for (int j = k; lookahead_total < Convert.ToInt64("50000000000") && j < paya_count; j++)
                     {
                         result += "<CdtTrfTxInf>";
                         result += "<PmtId>";
@@ -429,21 +429,21 @@ namespace TelerikWinFormsApp3
                         result += "</RmtInf>";
                         result += "</CdtTrfTxInf>";
 
-                        total_ = total_ + paya_price[j];
-                        // total_2 holds the running total plus the next row's price, so the loop
-                        // ends before adding a row that would bring the sum to 50,000,000,000.
-                        total_2 = total_ + paya_price[j + 1];
+                        file_total = file_total + paya_price[j];
+                        // lookahead_total holds the running total plus the next row's price, so the
+                        // loop ends before adding a row that would bring the sum to 50,000,000,000.
+                        lookahead_total = file_total + paya_price[j + 1];
 
                         dataGrid_paya.Rows.Add(Convert.ToString(j + 1), paya_name[j], paya_number[j], string.Format("{0:#,##0}", paya_price[j]));
                         radButton6.Visible = true;
                         k++;
-                        number2++;
+                        file_rows++;
                     }
 
 
-                    // The "___" + number2_i suffix keeps the split files of one run apart,
+                    // The "___" + file_number suffix keeps the split files of one run apart,
                     // numbered from 1.
-                    using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Paya" + dateTime + "___" + number2_i + ".ccti"))
+                    using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Paya" + dateTime + "___" + file_number + ".ccti"))
                     {
                         file.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?>");
                         file.WriteLine("<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.002.001.03\">");
@@ -453,8 +453,8 @@ namespace TelerikWinFormsApp3
                         file.WriteLine("           <CreDtTm>" + todaysDate + "T" + todaysTime + "</CreDtTm>");
                         // NbOfTxs and CtrlSum appear both in GrpHdr and in PmtInf, and both take
                         // the same per-file values so the two stay equal.
-                        file.WriteLine("          <NbOfTxs>" + number2 + "</NbOfTxs>");
-                        file.WriteLine("          <CtrlSum>" + Convert.ToString(total_) + "</CtrlSum>");
+                        file.WriteLine("          <NbOfTxs>" + file_rows + "</NbOfTxs>");
+                        file.WriteLine("          <CtrlSum>" + Convert.ToString(file_total) + "</CtrlSum>");
                         file.WriteLine("          <InitgPty>");
                         file.WriteLine("              <Nm>" + this.sanad_txt + "</Nm>");
                         file.WriteLine("          </InitgPty>");
@@ -462,8 +462,8 @@ namespace TelerikWinFormsApp3
                         file.WriteLine("      <PmtInf>");
                         file.WriteLine("          <PmtInfId>1</PmtInfId>");
                         file.WriteLine("          <PmtMtd Ccy=\"IRR\">TRF</PmtMtd>");
-                        file.WriteLine("          <NbOfTxs>" + number2 + "</NbOfTxs>");
-                        file.WriteLine("           <CtrlSum>" + Convert.ToString(total_) + "</CtrlSum>");
+                        file.WriteLine("          <NbOfTxs>" + file_rows + "</NbOfTxs>");
+                        file.WriteLine("           <CtrlSum>" + Convert.ToString(file_total) + "</CtrlSum>");
                         file.WriteLine("          <ReqdExctnDt>" + todaysDate + "</ReqdExctnDt>");
                         file.WriteLine("          <Dbtr>");
                         file.WriteLine("              <Nm>" + this.sanad_txt + "</Nm>");
@@ -484,7 +484,7 @@ namespace TelerikWinFormsApp3
                         file.WriteLine("</Document>");
                     }
 
-                    msg_line = msg_line + "\r\nپرداخت پایا گروهی\r\n Paya" + dateTime + "___" + number2_i + ".ccti";
+                    msg_line = msg_line + "\r\nپرداخت پایا گروهی\r\n Paya" + dateTime + "___" + file_number + ".ccti";
                 }
             }
 
