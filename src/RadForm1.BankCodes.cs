@@ -172,78 +172,78 @@ namespace TelerikWinFormsApp3
             // rejects early. Any new code outside that length would also need this range widened.
             if (tmp_len < 2)
             {
-                return ("-1");
+                return "-1";
             }
             if (tmp_len > 3)
             {
-                return ("-1");
+                return "-1";
             }
             if (tmp_serial_kode == "700")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "10")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "25")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "797")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "744")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "798")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "704")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "11")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "12")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "745")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "743")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "708")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "710")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "701")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "400")
             {
-                return ("1");
+                return "1";
             }
             if (tmp_serial_kode == "414")
             {
-                return ("1");
+                return "1";
             }
             // Results are strings, not bools, so callers have to compare with "1".
-            return ("-1");
+            return "-1";
         }
     }
 }

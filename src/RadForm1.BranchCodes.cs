@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 
 namespace TelerikWinFormsApp3
 {
-    public partial class RadForm1 : Telerik.WinControls.UI.RadForm
+    public partial class RadForm1 : RadForm
     {
         // متد کمکی: بررسی اینکه آیا کد فعلی مناسب شعبه کنونی سازمان می باشد یا خیر
         public string kode_shobeh_confirm(string tmp_kode)

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace TelerikWinFormsApp3
 {
-    public partial class RadForm1 : Telerik.WinControls.UI.RadForm
+    public partial class RadForm1 : RadForm
     {
         #region shobeh shaba
 

@@ -57,35 +57,32 @@ namespace TelerikWinFormsApp3
         public string account_pay = "";
         public string sanad_txt = "پرداخت گروهی شبا";
 
-        long talash = 1;
-
         public RadForm1()
         {
             InitializeComponent();
         }
 
         //-------------------------------------add function
-        void ExportGridToCsv(System.Windows.Forms.DataGridView grid, string filename)
+        void ExportGridToCsv(DataGridView grid, string filename)
         {
             string stOutput = "";
             // Export titles:
             string sHeaders = "";
 
             for (int j = 0; j < grid.Columns.Count; j++)
-                sHeaders = sHeaders.ToString() + Convert.ToString(grid.Columns[j].HeaderText) + "\t";
+                sHeaders = sHeaders + grid.Columns[j].HeaderText + "\t";
             stOutput += sHeaders + "\r\n";
             // Export data.
             for (int i = 0; i < grid.RowCount - 1; i++)
             {
                 string stLine = "";
                 for (int j = 0; j < grid.Rows[i].Cells.Count; j++)
-                    stLine = stLine.ToString() + Convert.ToString(grid.Rows[i].Cells[j].Value) + "\t";
+                    stLine = stLine + Convert.ToString(grid.Rows[i].Cells[j].Value) + "\t";
                 stOutput += stLine + "\r\n";
             }
             // The text is encoded as UTF-16, which holds the Persian headers and cells, and only the
             // raw bytes are written, so the file has no byte-order mark.
-            Encoding utf16 = Encoding.Unicode;
-            byte[] output = utf16.GetBytes(stOutput);
+            byte[] output = Encoding.Unicode.GetBytes(stOutput);
             // FileMode.Create overwrites an existing file at this path.
             FileStream fs = new FileStream(filename, System.IO.FileMode.Create);
             BinaryWriter w = new BinaryWriter(fs);
@@ -125,7 +122,6 @@ namespace TelerikWinFormsApp3
         {
             dataGridView11.EnableFiltering = true;
             dataGridView11.MasterTemplate.EnableFiltering = true;
-            dataGridView11.EnableFiltering = true;
             // enabling the header filters
             this.dataGridView11.MasterTemplate.ShowHeaderCellButtons = true;
             //hiding the filter row

@@ -123,7 +123,7 @@ namespace TelerikWinFormsApp3
                         {
                             // radButton2 splits satna into paya pieces of at most 1,000,000,000, so
                             // that is the paya ceiling.
-                            if (price > Convert.ToInt64("1000000000"))
+                            if (price > 1000000000)
                             {
                                 satna_number[satna_count] = shaba; satna_name[satna_count] = name; satna_price[satna_count] = price;
                                 satna_count++;
@@ -235,10 +235,10 @@ namespace TelerikWinFormsApp3
 
                     // The header line gives the row count, the paying account and the total,
                     // followed by one "number amount" line per payee.
-                    file.WriteLine("N " + Convert.ToString(this.mehr_count) + " " + Convert.ToString(this.account_pay) + " " + this.mehr_count_price);
+                    file.WriteLine("N " + this.mehr_count + " " + this.account_pay + " " + this.mehr_count_price);
                     for (int i = 0; i < this.mehr_count; i++)
                     {
-                        file.WriteLine(this.mehr_number[i] + " " + Convert.ToString(this.mehr_price[i]));
+                        file.WriteLine(this.mehr_number[i] + " " + this.mehr_price[i]);
                         dataGrid_mehr.Rows.Add(Convert.ToString(i + 1), mehr_name[i], mehr_number[i], string.Format("{0:#,##0}", mehr_price[i]));
                         radButton10.Visible = true;
                     }
@@ -248,7 +248,7 @@ namespace TelerikWinFormsApp3
             }
 
 
-            if (radCheckBox1.Checked == true && satna_count > 0)
+            if (radCheckBox1.Checked && satna_count > 0)
             {
                 // The satna rows have been appended to the paya arrays, so the separate satna file
                 // is skipped and they go out only inside the paya files.
@@ -266,8 +266,8 @@ namespace TelerikWinFormsApp3
                     // at or under that limit. Example: 2,500,000,000 gives 2 with a remainder, so
                     // 3 pieces of 1,000,000,000, 1,000,000,000 and 500,000,000. A zero amount adds
                     // no rows.
-                    Int64 ns = satna_price[i] / Convert.ToInt64("1000000000");
-                    if (satna_price[i] % Convert.ToInt64("1000000000") != 0)
+                    Int64 ns = satna_price[i] / 1000000000;
+                    if (satna_price[i] % 1000000000 != 0)
                         ns = ns + 1;
                     Int64 n = satna_price[i];
                     for (int j = 1; j <= ns; j++)
@@ -279,10 +279,10 @@ namespace TelerikWinFormsApp3
                         // The test is strict, so an amount of exactly 1,000,000,000 goes through
                         // the else branch. Example: 2,000,000,000 splits into 1,000,000,000 and
                         // then a final remainder of 1,000,000,000.
-                        if (n > Convert.ToInt64("1000000000"))
+                        if (n > 1000000000)
                         {
-                            paya_price[paya_count] = Convert.ToInt64("1000000000");
-                            n = n - Convert.ToInt64("1000000000");
+                            paya_price[paya_count] = 1000000000;
+                            n = n - 1000000000;
                             paya_count++;
                         }
                         else
@@ -298,7 +298,7 @@ namespace TelerikWinFormsApp3
                 paya_count_price = paya_count_price + satna_count_price;
             }
 
-            if (satna_count > 0 && export_this == true)
+            if (satna_count > 0 && export_this)
             {
                 if (!Directory.Exists("C:\\Pardakht Yar Melvaza"))
                 { Directory.CreateDirectory("C:\\Pardakht Yar Melvaza"); }
@@ -312,7 +312,7 @@ namespace TelerikWinFormsApp3
                 // the local date and the raw parts are used.
                 if (Convert.ToInt16(year) > 2000)
                 {
-                    todaysDate = Convert.ToString(shamsi_sal) + "-" + Convert.ToString(shamsi_mah) + "-" + Convert.ToString(shamsi_roz);
+                    todaysDate = shamsi_sal + "-" + shamsi_mah + "-" + shamsi_roz;
                 }
                 else
                 {
@@ -327,7 +327,7 @@ namespace TelerikWinFormsApp3
                     file.WriteLine("<CrDtTm>" + todaysDate + "T" + todaysTime + "</CrDtTm>");
                     file.WriteLine("<TotalGrpCnt>1</TotalGrpCnt></Header><PymntOrdrGroup> ");
                     file.WriteLine("<TotalCnt>" + this.satna_count + "</TotalCnt>");
-                    file.WriteLine("<TotalAmnt>" + Convert.ToString(this.satna_count_price) + "</TotalAmnt><DebtorInfo>");
+                    file.WriteLine("<TotalAmnt>" + this.satna_count_price + "</TotalAmnt><DebtorInfo>");
                     file.WriteLine("<Iban>" + this.shaba_pay + "</Iban>");
                     file.WriteLine("<Name>" + this.sanad_txt + "</Name></DebtorInfo>");
                     for (int i = 0; i < satna_count; i++)
@@ -335,8 +335,8 @@ namespace TelerikWinFormsApp3
                         file.WriteLine("<PymntOrdrInfo>");
                         // The Id is unique per order within the file because the 1-based index is
                         // appended to the fixed prefix.
-                        file.WriteLine("<Id>" + this.shaba_pay + "020526001000" + Convert.ToString(i + 1) + "</Id>");
-                        file.WriteLine("<Amount>" + Convert.ToString(satna_price[i]) + "</Amount>");
+                        file.WriteLine("<Id>" + this.shaba_pay + "020526001000" + (i + 1) + "</Id>");
+                        file.WriteLine("<Amount>" + satna_price[i] + "</Amount>");
                         file.WriteLine("<InstructionId></InstructionId>");
                         file.WriteLine("<Reason>" + this.sanad_txt + "</Reason>");
                         file.WriteLine("<Creditor>");
@@ -367,11 +367,10 @@ namespace TelerikWinFormsApp3
                 Int64 lookahead_total = 0;
                 int k = 0;
                 Int64 file_rows = 1;
-                int counter_telone = 1;
                 string todaysDate = DateTime.Now.ToString("yyyy-MM-dd");
                 if (Convert.ToInt16(year) > 2000)
                 {
-                    todaysDate = Convert.ToString(shamsi_sal) + "-" + Convert.ToString(shamsi_mah) + "-" + Convert.ToString(shamsi_roz);
+                    todaysDate = shamsi_sal + "-" + shamsi_mah + "-" + shamsi_roz;
                 }
                 else
                 {
@@ -398,7 +397,7 @@ namespace TelerikWinFormsApp3
                     // each file is always taken because lookahead_total starts at 0. Example: with
                     // rows of 1,000,000,000 each, after 49 rows lookahead_total is 50,000,000,000, so
                     // row 50 opens the next file.
-                    for (int j = k; lookahead_total < Convert.ToInt64("50000000000") && j < paya_count; j++)
+                    for (int j = k; lookahead_total < 50000000000 && j < paya_count; j++)
                     {
                         result += "<CdtTrfTxInf>";
                         result += "<PmtId>";
@@ -406,7 +405,7 @@ namespace TelerikWinFormsApp3
                         result += "<EndToEndId>EMPTY</EndToEndId>";
                         result += "</PmtId>";
                         result += "<Amt>";
-                        result += "<InstdAmt Ccy=\"IRR\">" + Convert.ToString(paya_price[j]) + "</InstdAmt>";
+                        result += "<InstdAmt Ccy=\"IRR\">" + paya_price[j] + "</InstdAmt>";
                         result += "</Amt>";
                         result += "<Cdtr>";
 
@@ -454,7 +453,7 @@ namespace TelerikWinFormsApp3
                         // NbOfTxs and CtrlSum appear both in GrpHdr and in PmtInf, and both take
                         // the same per-file values so the two stay equal.
                         file.WriteLine("          <NbOfTxs>" + file_rows + "</NbOfTxs>");
-                        file.WriteLine("          <CtrlSum>" + Convert.ToString(file_total) + "</CtrlSum>");
+                        file.WriteLine("          <CtrlSum>" + file_total + "</CtrlSum>");
                         file.WriteLine("          <InitgPty>");
                         file.WriteLine("              <Nm>" + this.sanad_txt + "</Nm>");
                         file.WriteLine("          </InitgPty>");
@@ -463,7 +462,7 @@ namespace TelerikWinFormsApp3
                         file.WriteLine("          <PmtInfId>1</PmtInfId>");
                         file.WriteLine("          <PmtMtd Ccy=\"IRR\">TRF</PmtMtd>");
                         file.WriteLine("          <NbOfTxs>" + file_rows + "</NbOfTxs>");
-                        file.WriteLine("           <CtrlSum>" + Convert.ToString(file_total) + "</CtrlSum>");
+                        file.WriteLine("           <CtrlSum>" + file_total + "</CtrlSum>");
                         file.WriteLine("          <ReqdExctnDt>" + todaysDate + "</ReqdExctnDt>");
                         file.WriteLine("          <Dbtr>");
                         file.WriteLine("              <Nm>" + this.sanad_txt + "</Nm>");
