@@ -229,7 +229,7 @@ namespace TelerikWinFormsApp3
                 if (!Directory.Exists("C:\\Pardakht Yar Melvaza\\" + this.export_address))
                 { Directory.CreateDirectory("C:\\Pardakht Yar Melvaza\\" + this.export_address); }
 
-                using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Faranegin" + dateTime + ".txt"))
+                using (StreamWriter file = new StreamWriter("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Faranegin" + dateTime + ".txt"))
                 {
 
 
@@ -320,7 +320,7 @@ namespace TelerikWinFormsApp3
                 }
                 string todaysTime = DateTime.Now.ToString("HH:mm:ss");
 
-                using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Satna" + dateTime + ".rpot"))
+                using (StreamWriter file = new StreamWriter("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Satna" + dateTime + ".rpot"))
                 {
                     file.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?><Document xmlns =\"urn:iso:std:iso:20022:tech:xsd:pain.002.001.03\"><TibsGroupPymntOrdr><Header> ");
                     file.WriteLine("<MsgId>" + this.shaba_pay + "020526001</MsgId>");
@@ -442,7 +442,7 @@ namespace TelerikWinFormsApp3
 
                     // The "___" + file_number suffix keeps the split files of one run apart,
                     // numbered from 1.
-                    using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Paya" + dateTime + "___" + file_number + ".ccti"))
+                    using (StreamWriter file = new StreamWriter("C:\\Pardakht Yar Melvaza\\" + this.export_address + "\\Paya" + dateTime + "___" + file_number + ".ccti"))
                     {
                         file.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?>");
                         file.WriteLine("<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.002.001.03\">");

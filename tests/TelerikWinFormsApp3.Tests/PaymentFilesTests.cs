@@ -19,13 +19,12 @@ namespace TelerikWinFormsApp3.Tests
         }
 
         /// <summary>
-        /// The files written for a branch, by kind ("Paya", "Export\Satna", ...), in name order. Some
-        /// of the program's paths are verbatim strings with doubled backslashes, kept in the names here.
+        /// The files written for a branch, by kind ("Paya", "Export\Satna", ...), in name order.
         /// </summary>
         public static string[] Written(string branch, string kind)
         {
             return Directory.GetFiles(TestForm.WorkDirectory)
-                .Where(f => Path.GetFileName(f).Replace("\\\\", "\\").Contains("Pardakht Yar Melvaza\\" + branch + "\\" + kind))
+                .Where(f => Path.GetFileName(f).Contains("Pardakht Yar Melvaza\\" + branch + "\\" + kind))
                 .OrderBy(f => f).Select(File.ReadAllText).ToArray();
         }
 
